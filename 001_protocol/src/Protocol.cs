@@ -43,6 +43,36 @@ namespace protocol
     public string LogoutTime;
     public string LoginIP;
   }
+  public struct PtCntUserGoodsList {
+  }
+  public struct PtCntUserDogList {
+  }
+  public struct PtCntUserRoomList {
+  }
+  public struct PtCntUserAddBuffList {
+  }
+  public struct PtCntUserGatherList {
+  }
+  public struct PtGmUserGoodsList {
+  }
+  public struct PtGmUserDogList {
+  }
+  public struct PtGmUserRoomList {
+  }
+  public struct PtGmUserAddBuffList {
+  }
+  public struct PtUserOperActList {
+  }
+  public struct PtGmUserTaskList {
+  }
+  public struct PtUserGatherList {
+  }
+  public struct PtUserGameScoreList {
+  }
+  public struct PtUserStreetFightList {
+  }
+  public enum EnumRoleActState {
+  }
   #endregion
  
 }

@@ -1,0 +1,6 @@
+namespace CalneTia{
+	public class ShareInfo {
+		public string msg;
+		public string imagePath;
+	}
+}

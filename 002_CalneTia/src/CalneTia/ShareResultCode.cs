@@ -1,0 +1,4 @@
+namespace CalneTia{
+	public enum ShareResultCode {
+	}
+}
