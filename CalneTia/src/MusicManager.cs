@@ -52,7 +52,7 @@ public class MusicManager : MonoBehaviour {
        DontDestroyOnLoad(EventSound.gameObject);}
         // The clip is swapped only when the requested name differs, so replaying a sound reuses
         // the loaded clip.
-        if (EventSound.clip == null || !EventSound.clip.name.Equals(soundname.ToString()))
+        if (EventSound.clip == null || !EventSound.clip.name.Equals(soundname))
         { EventSound.clip = GetSound(soundname); }
             EventSound.Play();
     }
